@@ -29,7 +29,7 @@ namespace Options
 		{
 			get
 			{
-                return OptionsStore.GetString(KeywordRenaming.KeywordTokenKey, KeywordRenaming.DefaultKeywordToken);
+				return OptionsStore.GetString(KeywordRenaming.KeywordTokenKey, KeywordRenaming.DefaultKeywordToken);
 			}
 
 			set
