@@ -23,7 +23,7 @@ namespace Options
 		#region Properties
 
 		///<summary>
-		/// Prefix
+		/// Token added after or before a renamed keyword
 		///</summary>
 		public static string KeywordToken
 		{
